@@ -126,6 +126,7 @@ namespace Domain.Financeiro
         public UnidadeDaFederacaoBO() : base()
         {
         }
-    }
+
         #endregion
+    }
 }
